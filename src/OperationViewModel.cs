@@ -1,0 +1,6 @@
+namespace Brirelia.Operations.Application.ViewModels.Operation
+{
+    public class OperationViewModel
+    {
+    }
+}
